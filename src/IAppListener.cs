@@ -72,9 +72,9 @@ namespace ZenneTec
 		static void n_OnServerSync_Ljava_util_ArrayList_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			ZenneTec.IAppListener __this = global::Java.Lang.Object.GetObject<ZenneTec.IAppListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Copies the Java list into a managed list; the managed handler never sees the Java
+			// Wraps the Java list in a managed IList; the managed handler never sees the Java
 			// ArrayList itself.
-			System.Collections.Generic.IList<string> p0 = global::Android.Runtime.ArrayList.ToList<string> (native_p0);
+			System.Collections.Generic.IList<string> p0 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnServerSync (p0);
 		}
 #pragma warning restore 0169
@@ -86,9 +86,9 @@ namespace ZenneTec
 			// reused, so only the first call pays for GetMethodID.
 			if (id_onServerSync_Ljava_util_ArrayList_ == IntPtr.Zero)
 				id_onServerSync_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "onServerSync", "(Ljava/util/ArrayList;)V");
-			IntPtr native_p0 = global::Android.Runtime.ArrayList.FromList (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onServerSync_Ljava_util_ArrayList_, new JValue (native_p0));
-			// FromList creates a new local reference. Deleting it right after the call keeps
+			// ToLocalJniHandle creates a new local reference. Deleting it right after the call keeps
 			// repeated calls from filling the local reference table.
 			JNIEnv.DeleteLocalRef (native_p0);
 		}

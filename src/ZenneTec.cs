@@ -4,10 +4,6 @@ using Java.Interop;
 using Android.Runtime;
 using Android.App;
 using Android.Content;
-using Android.OS;
-using Android.Content.PM;
-using Android.Graphics;
-using Android.Views;
 
 namespace ZenneTec {
 	/// <summary>
