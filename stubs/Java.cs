@@ -88,7 +88,7 @@ namespace Java.Lang {
 			T peer = JavaVM.PeekPeer<T> (target);
 			if (peer == null) {
 				Type type = JavaVM.PeerType (target, typeof (T));
-				peer = (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+				peer = (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 			}
 			JNIEnv.Release (handle, transfer);
 			return peer;

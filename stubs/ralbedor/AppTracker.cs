@@ -17,6 +17,8 @@ namespace com.ralbedor.android.track {
 		static readonly List<global::org.json.JSONObject> pending = new List<global::org.json.JSONObject> ();
 		static readonly List<global::org.json.JSONObject> sent = new List<global::org.json.JSONObject> ();
 		static readonly List<object> actions = new List<object> ();
+		static global::com.ralbedor.android.listener.AppModuleListener moduleListener;
+		static global::com.ralbedor.android.module.AppModuleController controller;
 
 		public AppTracker ()
 		{
@@ -30,6 +32,18 @@ namespace com.ralbedor.android.track {
 		public static void startSession (global::android.content.Context context, string key, int value) => startWithKey ("apiKey", key, "value", value);
 		public static void startSession (global::android.app.Activity activity, string key) => startWithKey ("apiKey", key);
 		public static void startSession (global::android.app.Activity activity, string key, int value) => startWithKey ("apiKey", key, "value", value);
+
+		public static void startSession (global::android.app.Activity activity, string key, global::com.ralbedor.android.listener.AppModuleListener listener)
+		{
+			moduleListener = listener;
+			startWithKey ("apiKey", key);
+		}
+
+		public static void startSession (global::android.app.Activity activity, string key, global::com.ralbedor.android.listener.AppModuleListener listener, int value)
+		{
+			moduleListener = listener;
+			startWithKey ("apiKey", key, "value", value);
+		}
 
 		static void startWithKey (params object [] arguments)
 		{
@@ -119,6 +133,26 @@ namespace com.ralbedor.android.track {
 		}
 
 		public static global::java.util.ArrayList readActionData () => new global::java.util.ArrayList (actions);
+
+		public static void setModuleListener (global::com.ralbedor.android.listener.AppModuleListener listener) => moduleListener = listener;
+		public static void loadModule (global::android.app.Activity activity, string placement) => newController (activity).loadingModule (activity, placement);
+		public static void loadModuleToCache (global::android.app.Activity activity, string placement) => newController (activity).loadingModuleToCache (activity, placement);
+
+		static global::com.ralbedor.android.module.AppModuleController newController (global::android.app.Activity activity)
+		{
+			controller = new global::com.ralbedor.android.module.AppModuleController (activity);
+			controller.setListener (moduleListener);
+			return controller;
+		}
+
+		public static void destroyModule ()
+		{
+			if (controller == null)
+				return;
+			controller.destroyModule ();
+			controller.triggerOnModuleClosed ();
+			controller = null;
+		}
 
 		public static bool isInternetAvailable (global::android.content.Context context) => global::android.content.Context.NetworkConnected;
 	}
