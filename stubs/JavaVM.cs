@@ -414,7 +414,13 @@ namespace Android.Runtime {
 		{
 			object target = Target (jobject);
 			JavaMethod declared = MethodOf (jmethod);
-			return Invoke (ClassOf (target).Find (declared.Name, declared.Signature), target, args);
+			return Invoke (FindVirtual (target, declared.Name, declared.Signature), target, args);
+		}
+
+		static JavaMethod FindVirtual (object target, string name, string signature)
+		{
+			JavaClass c = ClassOf (target);
+			return c.Find (name, signature) ?? throw new MissingMethodException ($"java.lang.NoSuchMethodError: no method \"L{c.Name};.{name}{signature}\"");
 		}
 
 		/// <summary>
@@ -424,9 +430,7 @@ namespace Android.Runtime {
 		{
 			if (target == null)
 				throw new NullReferenceException ("java.lang.NullPointerException");
-			JavaClass c = ClassOf (target);
-			JavaMethod m = c.Find (name, signature) ?? throw new MissingMethodException ($"java.lang.NoSuchMethodError: no method \"L{c.Name};.{name}{signature}\"");
-			return m.Body (target, args);
+			return FindVirtual (target, name, signature).Body (target, args);
 		}
 
 		internal static bool IsInstanceOf (object target, string className)
