@@ -15,7 +15,6 @@ namespace com.ralbedor.android.module {
 		global::android.app.Activity activity;
 		global::android.widget.RelativeLayout layout;
 		global::com.ralbedor.android.listener.AppModuleListener listener;
-		string placement;
 		bool loading;
 		bool adLoaded;
 		bool onAdLoaded;
@@ -64,7 +63,6 @@ namespace com.ralbedor.android.module {
 				notify ("onModuleFailed");
 				return;
 			}
-			this.placement = placement;
 			if (toCache) {
 				notify ("onModuleCached");
 				return;
