@@ -120,8 +120,8 @@ namespace Java.Interop {
 			if (t == null)
 				return null;
 			// Nested types use '/' in the mapping, for example "ZenneTec.AppWebView/AppWebClient"
-			// for the Java class AppWebView$AppWebClient.
-			return System.Type.GetType(t);
+			// for the Java class AppWebView$AppWebClient; Type.GetType needs '+' in their place.
+			return System.Type.GetType(t.Replace('/', '+'));
 		}
 
 		static Type lookup_com_ralbedor_android_advert_package (string klass)
